@@ -22,5 +22,40 @@ namespace QUASANIXTestPanel
         private Guna.UI2.WinForms.Guna2Panel progressBarPanel;
         private System.Windows.Forms.Timer progressTimer;
         private System.Windows.Forms.Timer statusTimer;
+
+        public Form1()
+        {
+            Controls.AddRange(new Control[]
+            {
+                contentPanel = new Guna2Panel { Dock = DockStyle.Fill, Controls =
+                {
+                    (progressPanel = new Guna2Panel { Dock = DockStyle.Bottom, Height = 8, Controls = { (progressBarPanel = new Guna2Panel { BackColor = System.Drawing.Color.Blue }) } }),
+                    (versionLabel = new Label { Dock = DockStyle.Top, Text = "v1.0" }),
+                    (infoLabel = new Label { Dock = DockStyle.Top, Text = "Panel test" }),
+                    (statusLabel = new Label { Dock = DockStyle.Top })
+                } },
+                footerPanel = new Guna2Panel { Dock = DockStyle.Bottom, Controls = { (messageLabel = new Label()) } },
+                headerPanel = new Guna2Panel { Dock = DockStyle.Top, Controls = { (titleLabel = new Label { Dock = DockStyle.Fill, Text = "QUASANIX Test Panel" }) } }
+            });
+            borderlessForm = new Guna2BorderlessForm { ContainerControl = this };
+            progressTimer = new Timer { Enabled = true };
+            progressTimer.Tick += delegate
+            {
+                progressValue = ++tickCount;
+                progressBarPanel.Width = progressPanel.Width * progressValue / 100;
+                messageLabel.Text = progressValue + "%";
+                if (progressValue == 100)
+                {
+                    progressTimer.Enabled = statusTimer.Enabled = false;
+                }
+            };
+            statusTimer = new Timer { Enabled = true, Interval = 1000 };
+            statusTimer.Tick += delegate { statusLabel.Text = "Step " + ++stepIndex; };
+        }
+
+        private static void Main()
+        {
+            Application.Run(new Form1());
+        }
     }
 }
